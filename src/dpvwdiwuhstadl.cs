@@ -30,8 +30,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IControl lblControl = null;
-				return lblControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -54,9 +53,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				string sReturnValue = string.Empty;
-
-				return sReturnValue;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -102,8 +99,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				IGlobalVariable olblVariable = null;
-				return olblVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -123,8 +119,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try 
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -142,9 +137,7 @@ namespace ScreenBridge
 			try
 			{
 				// A count of 1, not 0, so code that reads instance 1 still finds a row.
-				long nInstance=1;
-
-				return nInstance;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -161,8 +154,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -175,8 +167,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -189,8 +180,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -284,8 +274,7 @@ namespace ScreenBridge
 				// This returns a boxed true for every context name, not null. The
 				// GetContextValue_* hooks below return null. A caller that checks for null will
 				// see a value here but no value from those hooks.
-				object sContextValue = true;
-				return sContextValue;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -304,8 +293,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -317,8 +305,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -330,8 +317,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -343,8 +329,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -359,8 +344,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -372,8 +356,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -385,8 +368,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -398,8 +380,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -697,8 +678,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IControl lblControl = null;
-				return lblControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -711,8 +691,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IControl lblControl = null;
-				return lblControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -725,8 +704,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IControl lblControl = null;
-				return lblControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -739,8 +717,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IControl lblControl = null;
-				return lblControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -753,8 +730,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IControl lblControl = null;
-				return lblControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -767,8 +743,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IControl lblControl = null;
-				return lblControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -785,9 +760,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				string sReturnValue = string.Empty;
-
-				return sReturnValue;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -800,9 +773,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				string sReturnValue = string.Empty;
-
-				return sReturnValue;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -815,9 +786,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				string sReturnValue = string.Empty;
-
-				return sReturnValue;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -830,9 +799,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				string sReturnValue = string.Empty;
-
-				return sReturnValue;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -845,9 +812,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				string sReturnValue = string.Empty;
-
-				return sReturnValue;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -860,9 +825,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				string sReturnValue = string.Empty;
-
-				return sReturnValue;
+				return string.Empty;
 			}
 			catch (Exception ex)
 			{
@@ -878,9 +841,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				long nInstance=1;
-
-				return nInstance;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -893,9 +854,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				long nInstance=1;
-
-				return nInstance;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -908,9 +867,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				long nInstance=1;
-
-				return nInstance;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -923,9 +880,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				long nInstance=1;
-
-				return nInstance;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -938,9 +893,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				long nInstance=1;
-
-				return nInstance;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -953,9 +906,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				long nInstance=1;
-
-				return nInstance;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -1020,8 +971,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				IGlobalVariable olblVariable = null;
-				return olblVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1034,8 +984,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				IGlobalVariable olblVariable = null;
-				return olblVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1057,8 +1006,7 @@ namespace ScreenBridge
 			sTargetURL="";
 			try 
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1072,8 +1020,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1091,8 +1038,7 @@ namespace ScreenBridge
 			sTargetURL="";
 			try 
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1106,8 +1052,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1121,8 +1066,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1139,8 +1083,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1154,8 +1097,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1173,8 +1115,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1188,8 +1129,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1203,8 +1143,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1218,8 +1157,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1233,8 +1171,7 @@ namespace ScreenBridge
 			sTargetURL = "";
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1350,8 +1287,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1364,8 +1300,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1378,8 +1313,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1392,8 +1326,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1406,8 +1339,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1420,8 +1352,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1434,8 +1365,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1448,8 +1378,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1466,8 +1395,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1480,8 +1408,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1494,8 +1421,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1508,8 +1434,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1522,8 +1447,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1536,8 +1460,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1550,8 +1473,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1564,8 +1486,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1581,8 +1502,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1595,8 +1515,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1609,8 +1528,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1623,8 +1541,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1637,8 +1554,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1651,8 +1567,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -1668,8 +1583,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1682,8 +1596,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1696,8 +1609,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1710,8 +1622,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1724,8 +1635,7 @@ namespace ScreenBridge
 		{
 			try 
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1738,8 +1648,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				object sContextValue = null;
-				return sContextValue;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1982,8 +1891,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1996,8 +1904,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -2013,8 +1920,7 @@ namespace ScreenBridge
 		{
 			try
 			{
-				bool flgSuccess = true;
-				return flgSuccess;
+				return true;
 			}
 			catch (Exception exx)
 			{

@@ -250,12 +250,12 @@ namespace ScreenBridge
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
         /// <summary>
         /// An empty string means this hook supplies no data item value.
@@ -263,12 +263,12 @@ namespace ScreenBridge
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
         /// <summary>
         /// One instance is the default count reported for any data item.
@@ -276,12 +276,12 @@ namespace ScreenBridge
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
             try { return 1; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             try { return 1; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
         {
@@ -289,7 +289,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         {
@@ -297,17 +297,17 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetVariable(sVariable = \"" + @sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetVariable(sVariable = \"" + @sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
         }
         /// <summary>
         /// sTargetURL is an out parameter, so it is set to an empty string before the try block.
@@ -320,13 +320,13 @@ namespace ScreenBridge
             // false instead of raising it again, so a task failure reaches the caller as a false
             // result.
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         /// <summary>
         /// The After_Context, Before_ExecuteService and After_ExecuteService variants take the same
@@ -337,25 +337,25 @@ namespace ScreenBridge
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         /// <summary>
         /// bServiceResult is passed by ref, so a body written here could change the service outcome
@@ -365,43 +365,43 @@ namespace ScreenBridge
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
             try { return 1; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
             try { return 1; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
         {
@@ -409,7 +409,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         {
@@ -417,19 +417,19 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); return false; }
         }
         public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         {
@@ -437,7 +437,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void UpdateScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
@@ -445,7 +445,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
         {
@@ -515,14 +515,14 @@ namespace ScreenBridge
         public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
         
         
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
         {
@@ -530,7 +530,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void UpdateScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
         {
@@ -538,13 +538,13 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
         }
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + @sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
         }
         /// <summary>
         /// This interface-level PerformTask raises the error again, unlike the staged PerformTask
@@ -554,7 +554,7 @@ namespace ScreenBridge
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message); throw new Exception(ex.Message, ex); }
         }
        
         
@@ -562,7 +562,7 @@ namespace ScreenBridge
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
             try { return 1; }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public bool PreProcess1()
         {
@@ -593,7 +593,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void GetScreenData_Start(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
@@ -601,7 +601,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         {
@@ -609,7 +609,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void GetScreenData_End(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
@@ -617,7 +617,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void GetScreenData(string sTabName, System.Xml.XmlNode nodeScreenInfo)
         {
@@ -625,7 +625,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo)
         {
@@ -633,7 +633,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo)
         {
@@ -641,7 +641,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
         {
@@ -649,22 +649,22 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDisplayURL_Start(ref string sTabName)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDisplayURL_End(ref string sTabName)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDisplayURL(string sTabName)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
         }
         /// <summary>
         /// sContextValue is concatenated directly, so the logged text is whatever ToString gives
@@ -676,7 +676,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + @sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
         }
         /// <summary>
         /// A boxed true is returned for every context name, whatever name is asked for.
@@ -684,17 +684,17 @@ namespace ScreenBridge
         public object GetContextValue(string sContextName)
         {
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public bool ExecuteService_Start(ref string sServiceName)
         {
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : ExecuteService(sServiceName = \"" + @sServiceName + "\")", "ILBO0019", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public bool ExecuteService_End(ref string sServiceName)
         {
             try { return true; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : ExecuteService(sServiceName = \"" + @sServiceName + "\")", "ILBO0019", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message); throw new Exception(ex.Message, ex); }
         }
         #endregion
 
@@ -706,32 +706,32 @@ namespace ScreenBridge
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref System.Exception exx)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref System.Exception exx)
         {
             try { return ""; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
             try { return 1; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref System.Exception exx)
         {
             try { return 1; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message); throw new Exception(ex.Message, ex); }
         }
         /// <summary>
         /// The catch variable is named ex1 because the parameter ex is already in scope, and C#
@@ -740,12 +740,12 @@ namespace ScreenBridge
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try { }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref System.Exception ex)
         {
             try { }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + @nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         /// <summary>
         /// This hook returns true even though an exception was passed in.
@@ -754,13 +754,13 @@ namespace ScreenBridge
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex1.Message); return false; }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message); return false; }
         }
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref System.Exception ex)
         {
             sTargetURL = "";
             try { return true; }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + @sControlID + "\",  sEventName = \"" + @sEventName + "\", sEventDetails = \"" + @sEventDetails + "\")", "ILBO0009", ex1.Message); return false; }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message); return false; }
         }
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
@@ -768,7 +768,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref System.Exception ex)
         {
@@ -776,7 +776,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
@@ -874,7 +874,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Collections.Hashtable htContextItems)
         {
@@ -882,7 +882,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
@@ -947,32 +947,32 @@ namespace ScreenBridge
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
             try { return null; }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try { return null; }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref System.Exception ex)
         {
             try { return null; }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
         {
@@ -980,7 +980,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + @sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
         {
@@ -988,7 +988,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + @sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
         {
@@ -996,7 +996,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + @sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
         {
@@ -1004,31 +1004,31 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + @sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
+            catch (Exception ex) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message); throw new Exception(ex.Message, ex); }
         }
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
             {
                }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + @sContextValue + ")", "ILBO0015", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref System.Exception ex)
         {
             try
             {
                }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + @sContextValue + ")", "ILBO0015", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         {
             try { return ""; }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public bool ExecuteService_ErrHdlr(ref string sServiceName, ref System.Exception ex)
         {
             try { return true; }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : ExecuteService(sServiceName = \"" + @sServiceName + "\")", "ILBO0019", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref System.Xml.XmlNode nodeScreenInfo, ref System.Exception ex)
         {
@@ -1036,7 +1036,7 @@ namespace ScreenBridge
             {
                 
             }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
@@ -1044,7 +1044,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         public void GetScreenData_ErrHdlr(ref string sTabName, ref System.Xml.XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref System.Exception ex)
         {
@@ -1052,7 +1052,7 @@ namespace ScreenBridge
             {
                
             }
-            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message); throw new Exception(ex1.Message, ex1); }
+            catch (Exception ex1) { FillMessageObject("ViewIlboAdapter : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message); throw new Exception(ex1.Message, ex1); }
         }
         /// <summary>
         /// This reads the session manager from the current HTTP session under the key

@@ -1945,14 +1945,14 @@ namespace ScreenBridge
 			// rethrow or return false.
 			try
 			{
-				Ramco.VW.RT.Web.Core.ISessionManager oSession = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				Ramco.VW.RT.Web.Core.IMessage omsg = oSession.GetMessageObject();
+				Ramco.VW.RT.Web.Core.ISessionManager oManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				Ramco.VW.RT.Web.Core.IMessage omsg = oManager.GetMessageObject();
 				// The arguments go in this order: error code, message text, then the method and
 				// argument description. The last two values, an empty string and "5", are passed
 				// the same way for every message raised by this class.
 				omsg.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty,"5");
 			}
-			catch (Exception  ex)
+			catch (Exception)
 			{				
 			}
 		}

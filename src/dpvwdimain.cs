@@ -2026,7 +2026,7 @@ namespace ScreenBridge
 
 		#endregion "Custom"
 
-        #region "AYNCHDELEGATES"
+        #region "ASYNCHDELEGATES"
 
             /// <summary>
             /// None of the asynchronous hooks has a try block or records a message. Any exception
@@ -2110,7 +2110,7 @@ namespace ScreenBridge
                 return true;
             }
 
-        #endregion "AYNCHDELEGATES"
+        #endregion "ASYNCHDELEGATES"
 
         #region "ASYNCHSEQUENTIAL"
 

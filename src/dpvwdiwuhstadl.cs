@@ -283,7 +283,7 @@ namespace ScreenBridge
 			}
 		}
 
-		#region Contructor
+		#region Constructor
 
 		/// <summary>
 		/// The constructor hooks rethrow without calling FillMessageObject, so their failures do

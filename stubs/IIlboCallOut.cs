@@ -9,7 +9,7 @@ namespace Plf.Ramco.WebCallout.Interface
 {
 	public interface IIlboCallOut
 	{
-		#region "AYNCHDELEGATES"
+		#region "ASYNCHDELEGATES"
 		bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems);
 		bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems);
 		bool EndPerformTask_Start(IAsyncResult ar);
@@ -20,7 +20,7 @@ namespace Plf.Ramco.WebCallout.Interface
 		bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
 		bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState);
 		bool EndExecuteService_End(ref IAsyncResult ar);
-		#endregion "AYNCHDELEGATES"
+		#endregion "ASYNCHDELEGATES"
 
 		#region "ASYNCHSEQUENTIAL"
 		bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
